@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using BR180.PubliceClass;
+using static BR180.PubliceClass;
 using System.Runtime.InteropServices;
 
 namespace BR180

@@ -1,0 +1,28 @@
+#!/usr/bin/env bash
+# BR180 CPS: `bash run.sh test` builds and runs the tests, `bash run.sh start` starts the program.
+# Installs the Debian packages it lacks and starts an Xvfb when there is no DISPLAY.
+set -euo pipefail
+cd "$(dirname "$0")"
+
+need=()
+for p in mono-complete xvfb fonts-wqy-microhei; do
+  dpkg -s "$p" >/dev/null 2>&1 || need+=("$p")
+done
+if [ ${#need[@]} -gt 0 ]; then
+  apt-get update -qq
+  DEBIAN_FRONTEND=noninteractive apt-get install -y -qq "${need[@]}" >/dev/null
+fi
+
+if [ -z "${DISPLAY:-}" ]; then
+  export DISPLAY=:99
+  if [ ! -e /tmp/.X11-unix/X99 ]; then
+    Xvfb :99 -screen 0 1280x1024x24 >/dev/null 2>&1 &
+    sleep 2
+  fi
+fi
+
+case "${1:-test}" in
+  test) dotnet test BR180.slnx ;;
+  start) dotnet build src/BR180.csproj && cd src/bin/Debug/net48 && exec mono BR180.exe ;;
+  *) echo "usage: bash run.sh test|start" >&2; exit 2 ;;
+esac
