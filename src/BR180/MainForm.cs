@@ -190,6 +190,7 @@ namespace BR180
                 {
                     strTemp = strTemp.Substring(6,2);
                     k = Convert.ToByte(strTemp, 16);
+                    mainfrm.ChInfoFm.ChInfo[i].iRxFreq = k;
                     mainfrm.ChInfoFm.ChInfo[i].RxFrequence = ChInfoFm.FreqencyBuf[k];
                 }
                 else
@@ -203,6 +204,7 @@ namespace BR180
                 {
                     strTemp = strTemp.Substring(6, 2);
                     k = Convert.ToByte(strTemp, 16);
+                    mainfrm.ChInfoFm.ChInfo[i].iTxFreq = k;
                     mainfrm.ChInfoFm.ChInfo[i].TxFrequence = ChInfoFm.FreqencyBuf[k];
                 }
                 else

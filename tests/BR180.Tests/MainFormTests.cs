@@ -105,8 +105,7 @@ namespace BR180.Tests
         {
             Grid.Rows[0].Cells[1].Value = "463.1";
 
-            Ui.Call(f, "CPS_Save_GetAllData");
-            string[] lines = ((string[])Ui.Field(f, "CPS_GetPara")).Take((int)Ui.Field(f, "DataTotal")).ToArray();
+            string[] lines = SavedLines();
 
             Assert.Equal(13 + 4 * 6, lines.Length);
             Assert.Equal(new[] { "1", "1", "0", "0", "0", "0", "0", "1", "0", "4", "0" }, lines.Take(11));
@@ -135,6 +134,29 @@ namespace BR180.Tests
             Assert.Equal("Weather Alert: ON", f.ChInfoFm.CHInfo_GetChkBox_Value(5));
             Assert.Equal(7, Ui.Find<ComboBox>(f.BaseSetting, "comboBox_SqLevel").SelectedIndex);
             Assert.Equal(2, f.BaseSetting.C_BaseSet.LongKey);
+        }
+
+        string[] SavedLines()
+        {
+            Ui.Call(f, "CPS_Save_GetAllData");
+            return ((string[])Ui.Field(f, "CPS_GetPara")).Take((int)Ui.Field(f, "DataTotal")).ToArray();
+        }
+
+        [Fact]
+        public void SaveThenOpen_KeepsPresetIndexesAndTypedFrequencies()
+        {
+            Grid.Rows[0].Cells[1].Value = "467.5625";
+            Grid.Rows[0].Cells[2].Value = "463.1";
+            Grid.Rows[2].Cells[2].Value = "462.7250";
+            string[] saved = SavedLines();
+            string[] kept = f.ChInfoFm.ChInfo.Select(ch => ch.iRxFreq + " " + ch.iTxFreq + " " + ch.RxFrequence + " " + ch.TxFrequence).ToArray();
+
+            Ui.Menu(f, "ToolStripMenuItem_New");
+            Grid.Rows[0].Cells[1].Value = "462.5875";
+            Ui.Call(f, "CPS_Open_SetAllData", new object[] { saved });
+
+            Assert.Equal(kept, f.ChInfoFm.ChInfo.Select(ch => ch.iRxFreq + " " + ch.iTxFreq + " " + ch.RxFrequence + " " + ch.TxFrequence));
+            Assert.Equal(saved, SavedLines());
         }
 
         [Fact]
