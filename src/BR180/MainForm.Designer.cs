@@ -38,6 +38,9 @@ namespace BR180
         private System.Windows.Forms.ToolStripStatusLabel toolStripStatusLabel_PortName;
         private System.Windows.Forms.ToolStripStatusLabel toolStripStatusLabel_VersionInfo;
         private System.Windows.Forms.Timer timer1;
+        private System.Windows.Forms.ToolStripMenuItem ToolStripMenuItem_Language;
+        private System.Windows.Forms.ToolStripMenuItem ToolStripMenuItem_CN;
+        private System.Windows.Forms.ToolStripMenuItem ToolStripMenuItem_EN;
 
         /// <summary>
         /// Clean up any resources being used.
@@ -79,6 +82,9 @@ namespace BR180
             this.ToolStripMenuItem_Read = new System.Windows.Forms.ToolStripMenuItem();
             this.ToolStripMenuItem_Help = new System.Windows.Forms.ToolStripMenuItem();
             this.ToolStripMenuItem_About = new System.Windows.Forms.ToolStripMenuItem();
+            this.ToolStripMenuItem_Language = new System.Windows.Forms.ToolStripMenuItem();
+            this.ToolStripMenuItem_CN = new System.Windows.Forms.ToolStripMenuItem();
+            this.ToolStripMenuItem_EN = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStrip1 = new System.Windows.Forms.ToolStrip();
             this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
             this.toolStripButton_New = new System.Windows.Forms.ToolStripButton();
@@ -108,6 +114,7 @@ namespace BR180
             this.ToolStripMenuItem_File,
             this.ToolStripMenuItem_Edit,
             this.ToolStripMenuItem_Program,
+            this.ToolStripMenuItem_Language,
             this.ToolStripMenuItem_Help});
             this.menuStrip1.Location = new System.Drawing.Point(0, 0);
             this.menuStrip1.Name = "menuStrip1";
@@ -240,6 +247,29 @@ namespace BR180
             this.ToolStripMenuItem_About.Size = new System.Drawing.Size(100, 22);
             this.ToolStripMenuItem_About.Text = "关于";
             this.ToolStripMenuItem_About.Click += new System.EventHandler(this.ToolStripMenuItem_About_Click);
+            // 
+            // ToolStripMenuItem_Language
+            // 
+            this.ToolStripMenuItem_Language.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.ToolStripMenuItem_CN,
+            this.ToolStripMenuItem_EN});
+            this.ToolStripMenuItem_Language.Name = "ToolStripMenuItem_Language";
+            this.ToolStripMenuItem_Language.Size = new System.Drawing.Size(71, 21);
+            this.ToolStripMenuItem_Language.Text = "Language";
+            // 
+            // ToolStripMenuItem_CN
+            // 
+            this.ToolStripMenuItem_CN.Name = "ToolStripMenuItem_CN";
+            this.ToolStripMenuItem_CN.Size = new System.Drawing.Size(116, 22);
+            this.ToolStripMenuItem_CN.Text = "中文";
+            this.ToolStripMenuItem_CN.Click += new System.EventHandler(this.ToolStripMenuItem_CN_Click);
+            // 
+            // ToolStripMenuItem_EN
+            // 
+            this.ToolStripMenuItem_EN.Name = "ToolStripMenuItem_EN";
+            this.ToolStripMenuItem_EN.Size = new System.Drawing.Size(116, 22);
+            this.ToolStripMenuItem_EN.Text = "English";
+            this.ToolStripMenuItem_EN.Click += new System.EventHandler(this.ToolStripMenuItem_EN_Click);
             // 
             // toolStrip1
             // 

@@ -44,11 +44,11 @@ namespace BR180
 
             if (LanguageSel)
             {
-                IniHelper.FilePath = Application.StartupPath + "\\english.lang";
+                IniHelper.FilePath = Application.StartupPath + "\\chinese.lang";
             }
             else
             {
-                IniHelper.FilePath = Application.StartupPath + "\\chinese.lang";
+                IniHelper.FilePath = Application.StartupPath + "\\english.lang";
             }
 
             UpdataMainFmUI();
