@@ -1,11 +1,12 @@
 #!/usr/bin/env bash
 # BR180 CPS: `bash run.sh test` builds and runs the tests, `bash run.sh start` starts the program.
-# Installs the Debian packages it lacks and starts an Xvfb when there is no DISPLAY.
+# Installs the Debian packages it lacks, starts an Xvfb when there is no DISPLAY, and starts the printer
+# stand-in: cupsd with the cups-pdf printer "PDF" as the default one (printed pages land in $HOME/PDF).
 set -euo pipefail
 cd "$(dirname "$0")"
 
 need=()
-for p in mono-complete xvfb fonts-wqy-microhei; do
+for p in mono-complete xvfb fonts-wqy-microhei cups printer-driver-cups-pdf; do
   dpkg -s "$p" >/dev/null 2>&1 || need+=("$p")
 done
 if [ ${#need[@]} -gt 0 ]; then
@@ -20,6 +21,13 @@ if [ -z "${DISPLAY:-}" ]; then
     sleep 2
   fi
 fi
+
+if ! pgrep -x cupsd >/dev/null; then
+  cupsd
+  sleep 2
+fi
+lpstat -p PDF >/dev/null 2>&1 || lpadmin -p PDF -v cups-pdf:/ -E -P /usr/share/ppd/cups-pdf/CUPS-PDF_opt.ppd
+lpoptions -d PDF >/dev/null
 
 case "${1:-test}" in
   test) dotnet test BR180.slnx ;;
