@@ -25,7 +25,7 @@ fi
 
 pgrep -x cupsd >/dev/null || cupsd
 for i in 1 2 3 4 5 6 7 8 9 10; do
-  lpstat -r >/dev/null 2>&1 && break
+  lpstat -r 2>/dev/null | grep -q "is running" && break
   sleep 1
 done
 lpstat -p PDF >/dev/null 2>&1 || lpadmin -p PDF -v cups-pdf:/ -E -P /usr/share/ppd/cups-pdf/CUPS-PDF_opt.ppd
