@@ -7,7 +7,7 @@ set -euo pipefail
 cd "$(dirname "$0")"
 
 need=()
-for p in mono-complete xvfb fonts-wqy-microhei cups printer-driver-cups-pdf socat gcc; do
+for p in mono-complete xvfb xauth fonts-wqy-microhei cups printer-driver-cups-pdf socat gcc; do
   dpkg -s "$p" >/dev/null 2>&1 || need+=("$p")
 done
 if [ ${#need[@]} -gt 0 ]; then
@@ -15,13 +15,8 @@ if [ ${#need[@]} -gt 0 ]; then
   DEBIAN_FRONTEND=noninteractive apt-get install -y -qq "${need[@]}" >/dev/null
 fi
 
-if [ -z "${DISPLAY:-}" ]; then
-  export DISPLAY=:99
-  if [ ! -e /tmp/.X11-unix/X99 ]; then
-    Xvfb :99 -screen 0 1280x1024x24 >/dev/null 2>&1 &
-    sleep 2
-  fi
-fi
+x=()
+[ -n "${DISPLAY:-}" ] || x=(xvfb-run -a -s "-screen 0 1280x1024x24")
 
 pgrep -x cupsd >/dev/null || cupsd
 for i in 1 2 3 4 5 6 7 8 9 10; do
@@ -43,9 +38,9 @@ fi
 case "${1:-test}" in
   test)
     status=0
-    dotnet test BR180.slnx || status=$?
+    "${x[@]}" dotnet test BR180.slnx || status=$?
     [ -z "$radio" ] || kill "$radio"
     exit "$status" ;;
-  start) dotnet build src/BR180.csproj && cd src/bin/Debug/net48 && exec mono BR180.exe ;;
+  start) dotnet build src/BR180.csproj && cd src/bin/Debug/net48 && exec "${x[@]}" mono BR180.exe ;;
   *) echo "usage: bash run.sh test|start" >&2; exit 2 ;;
 esac
