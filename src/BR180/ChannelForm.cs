@@ -66,6 +66,7 @@ namespace BR180
             SetColumnItems(Column_Power, PowerBuf);
             SetColumnItems(Column_Band, BandBuf);
             ChInfoUpdateParameter();
+            dataGridView_Channel.Invalidate();
         }
 
         private void SetColumnItems(DataGridViewComboBoxColumn column, string[] srcBuf)

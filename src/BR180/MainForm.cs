@@ -371,6 +371,7 @@ namespace BR180
         private void ToolStripMenuItem_Port_Click(object sender, EventArgs e)
         {
             sComFm.Visible = true;
+            sComFm.BringToFront();
         }
 
         private void MainForm_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)

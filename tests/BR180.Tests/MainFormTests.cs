@@ -164,6 +164,7 @@ namespace BR180.Tests
         {
             Ui.Menu(f, "cOMPortToolStripMenuItem");
             Assert.True(f.sComFm.Visible);
+            Assert.Equal(0, f.sComFm.Parent.Controls.GetChildIndex(f.sComFm));
             Ui.Find<ComboBox>(f.sComFm, "comboBox_Port").Text = "/dev/ttyBR180none";
             Ui.Find<Button>(f.sComFm, "button_sComOk").PerformClick();
 
