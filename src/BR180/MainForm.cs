@@ -283,16 +283,17 @@ namespace BR180
             if (dlg.ShowDialog() == DialogResult.OK)
             {
 
-                StreamReader sr = new StreamReader(dlg.FileName);
-
-                string sline = string.Empty;
-                while ((sline = sr.ReadLine()) != null)
+                using (StreamReader sr = new StreamReader(dlg.FileName))
                 {
-                    CPS_GetPara[i++] = sline;
+                    string sline = string.Empty;
+                    while ((sline = sr.ReadLine()) != null)
+                    {
+                        CPS_GetPara[i++] = sline;
 
+                    }
+                    sr.Close();
+                    sr.Dispose();
                 }
-                sr.Close();
-                sr.Dispose();
                 CPS_Open_SetAllData(CPS_GetPara);
                 ChInfoFm.ChInfoUpdateParameter();
                 BaseSetting.BaseSetUpdateParameter();
