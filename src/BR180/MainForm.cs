@@ -291,8 +291,6 @@ namespace BR180
                         CPS_GetPara[i++] = sline;
 
                     }
-                    sr.Close();
-                    sr.Dispose();
                 }
                 CPS_Open_SetAllData(CPS_GetPara);
                 ChInfoFm.ChInfoUpdateParameter();
