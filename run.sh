@@ -18,12 +18,17 @@ fi
 x=()
 [ -n "${DISPLAY:-}" ] || x=(xvfb-run -a -s "-screen 0 1280x1024x24")
 
-pgrep -x cupsd >/dev/null || cupsd
-for i in 1 2 3 4 5 6 7 8 9 10; do
+# A cupsd that does not answer (a stale one left from an earlier run) is replaced by a new one.
+if ! lpstat -r 2>/dev/null | grep -q "is running"; then
+  pkill -x cupsd && sleep 1 || true
+  cupsd
+fi
+for i in $(seq 30); do
   lpstat -r 2>/dev/null | grep -q "is running" && break
   sleep 1
 done
-lpstat -p PDF >/dev/null 2>&1 || lpadmin -p PDF -v cups-pdf:/ -E -P /usr/share/ppd/cups-pdf/CUPS-PDF_opt.ppd
+lpstat -p PDF >/dev/null 2>&1 || lpadmin -p PDF -v cups-pdf:/ -E -P /usr/share/ppd/cups-pdf/CUPS-PDF_opt.ppd \
+  || { tail -n 20 /var/log/cups/error_log >&2; exit 1; }
 lpoptions -d PDF >/dev/null
 
 gcc -shared -fPIC -o stubs/ptyshim.so stubs/ptyshim.c -ldl
