@@ -18,13 +18,14 @@ fi
 x=()
 [ -n "${DISPLAY:-}" ] || x=(xvfb-run -a -s "-screen 0 1280x1024x24")
 
+cups_answers() { lpstat -r 2>/dev/null | grep -q "is running"; }
 # A cupsd that does not answer (a stale one left from an earlier run) is replaced by a new one.
-if ! lpstat -r 2>/dev/null | grep -q "is running"; then
+if ! cups_answers; then
   pkill -x cupsd && sleep 1 || true
   cupsd
 fi
 for i in $(seq 30); do
-  lpstat -r 2>/dev/null | grep -q "is running" && break
+  cups_answers && break
   sleep 1
 done
 lpstat -p PDF >/dev/null 2>&1 || lpadmin -p PDF -v cups-pdf:/ -E -P /usr/share/ppd/cups-pdf/CUPS-PDF_opt.ppd \
