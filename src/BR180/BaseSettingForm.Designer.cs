@@ -32,8 +32,8 @@ namespace BR180
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(BaseSettingForm));
             this.groupBox_Bs1 = new System.Windows.Forms.GroupBox();
             this.checkBox_WeatherAlert = new System.Windows.Forms.CheckBox();
-            this.checkBox_Lock = new System.Windows.Forms.CheckBox();
-            this.checkBox_Scan = new System.Windows.Forms.CheckBox();
+            this.checkBox_BatSave = new System.Windows.Forms.CheckBox();
+            this.checkBox_BackLight = new System.Windows.Forms.CheckBox();
             this.checkBox_CallHit = new System.Windows.Forms.CheckBox();
             this.checkBox_RogerTone = new System.Windows.Forms.CheckBox();
             this.checkBox_KeyTone = new System.Windows.Forms.CheckBox();
@@ -64,8 +64,8 @@ namespace BR180
             // groupBox_Bs1
             // 
             this.groupBox_Bs1.Controls.Add(this.checkBox_WeatherAlert);
-            this.groupBox_Bs1.Controls.Add(this.checkBox_Lock);
-            this.groupBox_Bs1.Controls.Add(this.checkBox_Scan);
+            this.groupBox_Bs1.Controls.Add(this.checkBox_BatSave);
+            this.groupBox_Bs1.Controls.Add(this.checkBox_BackLight);
             this.groupBox_Bs1.Controls.Add(this.checkBox_CallHit);
             this.groupBox_Bs1.Controls.Add(this.checkBox_RogerTone);
             this.groupBox_Bs1.Controls.Add(this.checkBox_KeyTone);
@@ -86,27 +86,27 @@ namespace BR180
             this.checkBox_WeatherAlert.UseVisualStyleBackColor = true;
             this.checkBox_WeatherAlert.CheckedChanged += new System.EventHandler(this.checkBox_WeatherAlert_CheckedChanged);
             // 
-            // checkBox_Lock
+            // checkBox_BatSave
             // 
-            this.checkBox_Lock.AutoSize = true;
-            this.checkBox_Lock.Location = new System.Drawing.Point(15, 130);
-            this.checkBox_Lock.Name = "checkBox_Lock";
-            this.checkBox_Lock.Size = new System.Drawing.Size(48, 16);
-            this.checkBox_Lock.TabIndex = 6;
-            this.checkBox_Lock.Text = "省电";
-            this.checkBox_Lock.UseVisualStyleBackColor = true;
-            this.checkBox_Lock.CheckedChanged += new System.EventHandler(this.checkBox_Lock_CheckedChanged);
+            this.checkBox_BatSave.AutoSize = true;
+            this.checkBox_BatSave.Location = new System.Drawing.Point(15, 130);
+            this.checkBox_BatSave.Name = "checkBox_BatSave";
+            this.checkBox_BatSave.Size = new System.Drawing.Size(48, 16);
+            this.checkBox_BatSave.TabIndex = 6;
+            this.checkBox_BatSave.Text = "省电";
+            this.checkBox_BatSave.UseVisualStyleBackColor = true;
+            this.checkBox_BatSave.CheckedChanged += new System.EventHandler(this.checkBox_BatSave_CheckedChanged);
             // 
-            // checkBox_Scan
+            // checkBox_BackLight
             // 
-            this.checkBox_Scan.AutoSize = true;
-            this.checkBox_Scan.Location = new System.Drawing.Point(15, 104);
-            this.checkBox_Scan.Name = "checkBox_Scan";
-            this.checkBox_Scan.Size = new System.Drawing.Size(48, 16);
-            this.checkBox_Scan.TabIndex = 5;
-            this.checkBox_Scan.Text = "背光";
-            this.checkBox_Scan.UseVisualStyleBackColor = true;
-            this.checkBox_Scan.CheckedChanged += new System.EventHandler(this.checkBox_Scan_CheckedChanged);
+            this.checkBox_BackLight.AutoSize = true;
+            this.checkBox_BackLight.Location = new System.Drawing.Point(15, 104);
+            this.checkBox_BackLight.Name = "checkBox_BackLight";
+            this.checkBox_BackLight.Size = new System.Drawing.Size(48, 16);
+            this.checkBox_BackLight.TabIndex = 5;
+            this.checkBox_BackLight.Text = "背光";
+            this.checkBox_BackLight.UseVisualStyleBackColor = true;
+            this.checkBox_BackLight.CheckedChanged += new System.EventHandler(this.checkBox_BackLight_CheckedChanged);
             // 
             // checkBox_CallHit
             // 
@@ -392,7 +392,7 @@ namespace BR180
             this.MaximizeBox = false;
             this.Name = "BaseSettingForm";
             this.Text = "BaseSettingForm";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.SelParameterForm_FormClosing);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.BaseSettingForm_FormClosing);
             this.groupBox_Bs1.ResumeLayout(false);
             this.groupBox_Bs1.PerformLayout();
             this.groupBox_Bs2.ResumeLayout(false);
@@ -404,8 +404,8 @@ namespace BR180
         #endregion
 
         private System.Windows.Forms.GroupBox groupBox_Bs1;
-        private System.Windows.Forms.CheckBox checkBox_Lock;
-        private System.Windows.Forms.CheckBox checkBox_Scan;
+        private System.Windows.Forms.CheckBox checkBox_BatSave;
+        private System.Windows.Forms.CheckBox checkBox_BackLight;
         private System.Windows.Forms.CheckBox checkBox_CallHit;
         private System.Windows.Forms.CheckBox checkBox_RogerTone;
         private System.Windows.Forms.CheckBox checkBox_KeyTone;

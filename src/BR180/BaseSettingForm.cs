@@ -37,8 +37,8 @@ namespace BR180
             this.checkBox_KeyTone.Text = IniHelper.GetIniKeyValue("basesetting", "b0002");//按键音开关
             this.checkBox_RogerTone.Text = IniHelper.GetIniKeyValue("basesetting", "b0003");//尾音开关
             this.checkBox_CallHit.Text = IniHelper.GetIniKeyValue("basesetting", "b0004");//来电提示开关
-            this.checkBox_Scan.Text = IniHelper.GetIniKeyValue("basesetting", "b0005");//背光
-            this.checkBox_Lock.Text = IniHelper.GetIniKeyValue("basesetting", "b0006");//省电
+            this.checkBox_BackLight.Text = IniHelper.GetIniKeyValue("basesetting", "b0005");//背光
+            this.checkBox_BatSave.Text = IniHelper.GetIniKeyValue("basesetting", "b0006");//省电
             this.checkBox_WeatherAlert.Text = IniHelper.GetIniKeyValue("basesetting", "b0015");//天气预报
 
             this.label_VoxLevel.Text = IniHelper.GetIniKeyValue("basesetting", "b0007"); ;//声控级别
@@ -90,8 +90,8 @@ namespace BR180
             checkBox_KeyTone.Checked = C_BaseSet.KeyToneSw == 1 ? true : false;
             checkBox_RogerTone.Checked = C_BaseSet.RogerToneSw == 1 ? true : false;
             checkBox_CallHit.Checked = C_BaseSet.CallHit == 1 ? true : false;
-            checkBox_Scan.Checked = C_BaseSet.BackLight == 1 ? true : false;
-            checkBox_Lock.Checked = C_BaseSet.BatSave == 1 ? true : false;
+            checkBox_BackLight.Checked = C_BaseSet.BackLight == 1 ? true : false;
+            checkBox_BatSave.Checked = C_BaseSet.BatSave == 1 ? true : false;
             checkBox_WeatherAlert.Checked = C_BaseSet.WeatherAlert == 1 ? true : false;
 
             comboBox_VoxLevel.SelectedIndex = C_BaseSet.VoxLevel ;
@@ -118,14 +118,14 @@ namespace BR180
             C_BaseSet.CallHit = checkBox_CallHit.Checked ? 1 : 0;
         }
 
-        private void checkBox_Scan_CheckedChanged(object sender, EventArgs e)
+        private void checkBox_BackLight_CheckedChanged(object sender, EventArgs e)
         {
-            C_BaseSet.BackLight = checkBox_Scan.Checked ? 1 : 0;
+            C_BaseSet.BackLight = checkBox_BackLight.Checked ? 1 : 0;
         }
 
-        private void checkBox_Lock_CheckedChanged(object sender, EventArgs e)
+        private void checkBox_BatSave_CheckedChanged(object sender, EventArgs e)
         {
-            C_BaseSet.BatSave = checkBox_Lock.Checked ? 1 : 0;
+            C_BaseSet.BatSave = checkBox_BatSave.Checked ? 1 : 0;
         }
 
         private void checkBox_WeatherAlert_CheckedChanged(object sender, EventArgs e)
@@ -164,7 +164,7 @@ namespace BR180
             C_BaseSet.LongKey = comboBox_LongKey.SelectedIndex;
         }
 
-        private void SelParameterForm_FormClosing(object sender, FormClosingEventArgs e)
+        private void BaseSettingForm_FormClosing(object sender, FormClosingEventArgs e)
         {
             this.Visible = false;
             e.Cancel = true;

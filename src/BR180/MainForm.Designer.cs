@@ -36,7 +36,7 @@ namespace BR180
         private System.Windows.Forms.ToolStripMenuItem ToolStripMenuItem_Default;
         private System.Windows.Forms.StatusStrip statusStrip1;
         private System.Windows.Forms.ToolStripStatusLabel toolStripStatusLabel_PortName;
-        private System.Windows.Forms.ToolStripStatusLabel toolStripStatusLabel_VersionInfo;
+        private System.Windows.Forms.ToolStripStatusLabel toolStripStatusLabel_Time;
         private System.Windows.Forms.Timer timer1;
         private System.Windows.Forms.ToolStripMenuItem ToolStripMenuItem_Language;
         private System.Windows.Forms.ToolStripMenuItem ToolStripMenuItem_CN;
@@ -101,7 +101,7 @@ namespace BR180
             this.printDialog1 = new System.Windows.Forms.PrintDialog();
             this.statusStrip1 = new System.Windows.Forms.StatusStrip();
             this.toolStripStatusLabel_PortName = new System.Windows.Forms.ToolStripStatusLabel();
-            this.toolStripStatusLabel_VersionInfo = new System.Windows.Forms.ToolStripStatusLabel();
+            this.toolStripStatusLabel_Time = new System.Windows.Forms.ToolStripStatusLabel();
             this.timer1 = new System.Windows.Forms.Timer(this.components);
             this.menuStrip1.SuspendLayout();
             this.toolStrip1.SuspendLayout();
@@ -377,7 +377,7 @@ namespace BR180
             // 
             // printDocument1
             // 
-            this.printDocument1.PrintPage += new System.Drawing.Printing.PrintPageEventHandler(this.docToPrint_PrintPage);
+            this.printDocument1.PrintPage += new System.Drawing.Printing.PrintPageEventHandler(this.printDocument1_PrintPage);
             // 
             // printPreviewDialog1
             // 
@@ -398,7 +398,7 @@ namespace BR180
             // 
             this.statusStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.toolStripStatusLabel_PortName,
-            this.toolStripStatusLabel_VersionInfo});
+            this.toolStripStatusLabel_Time});
             this.statusStrip1.Location = new System.Drawing.Point(0, 301);
             this.statusStrip1.Name = "statusStrip1";
             this.statusStrip1.Size = new System.Drawing.Size(615, 26);
@@ -415,15 +415,15 @@ namespace BR180
             this.toolStripStatusLabel_PortName.Size = new System.Drawing.Size(60, 21);
             this.toolStripStatusLabel_PortName.Text = "COMn";
             // 
-            // toolStripStatusLabel_VersionInfo
+            // toolStripStatusLabel_Time
             // 
-            this.toolStripStatusLabel_VersionInfo.AutoSize = false;
-            this.toolStripStatusLabel_VersionInfo.BorderSides = System.Windows.Forms.ToolStripStatusLabelBorderSides.All;
-            this.toolStripStatusLabel_VersionInfo.BorderStyle = System.Windows.Forms.Border3DStyle.Bump;
-            this.toolStripStatusLabel_VersionInfo.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
-            this.toolStripStatusLabel_VersionInfo.Name = "toolStripStatusLabel_VersionInfo";
-            this.toolStripStatusLabel_VersionInfo.Size = new System.Drawing.Size(200, 21);
-            this.toolStripStatusLabel_VersionInfo.Text = "time";
+            this.toolStripStatusLabel_Time.AutoSize = false;
+            this.toolStripStatusLabel_Time.BorderSides = System.Windows.Forms.ToolStripStatusLabelBorderSides.All;
+            this.toolStripStatusLabel_Time.BorderStyle = System.Windows.Forms.Border3DStyle.Bump;
+            this.toolStripStatusLabel_Time.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
+            this.toolStripStatusLabel_Time.Name = "toolStripStatusLabel_Time";
+            this.toolStripStatusLabel_Time.Size = new System.Drawing.Size(200, 21);
+            this.toolStripStatusLabel_Time.Text = "time";
             // 
             // timer1
             // 

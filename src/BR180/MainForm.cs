@@ -454,7 +454,7 @@ namespace BR180
 
 
         #region 打印
-        private void docToPrint_PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
+        private void printDocument1_PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
         {
             int n = ChInfoFm.CHInfo_GetDGV_Rows();
             int row, cols;
@@ -584,7 +584,7 @@ namespace BR180
         }
         private void timer1_Tick(object sender, EventArgs e)
         {
-            toolStripStatusLabel_VersionInfo.Text = System.DateTime.Now.ToString();
+            toolStripStatusLabel_Time.Text = System.DateTime.Now.ToString();
         }
 
 
