@@ -41,15 +41,15 @@ namespace BR180
             this.checkBox_BatSave.Text = IniHelper.GetIniKeyValue("basesetting", "b0006");//省电
             this.checkBox_WeatherAlert.Text = IniHelper.GetIniKeyValue("basesetting", "b0015");//天气预报
 
-            this.label_VoxLevel.Text = IniHelper.GetIniKeyValue("basesetting", "b0007"); ;//声控级别
-            this.label_MicGain.Text = IniHelper.GetIniKeyValue("basesetting", "b0008"); ;//MIC 增益
-            this.label_CallTone.Text = IniHelper.GetIniKeyValue("basesetting", "b0009"); ;//Call 音类型
-            this.label_SqLevel.Text = IniHelper.GetIniKeyValue("basesetting", "b0010"); ;//静噪级别
-            this.label_TotTime.Text = IniHelper.GetIniKeyValue("basesetting", "b0011"); ;//超时定时器
+            this.label_VoxLevel.Text = IniHelper.GetIniKeyValue("basesetting", "b0007");//声控级别
+            this.label_MicGain.Text = IniHelper.GetIniKeyValue("basesetting", "b0008");//MIC 增益
+            this.label_CallTone.Text = IniHelper.GetIniKeyValue("basesetting", "b0009");//Call 音类型
+            this.label_SqLevel.Text = IniHelper.GetIniKeyValue("basesetting", "b0010");//静噪级别
+            this.label_TotTime.Text = IniHelper.GetIniKeyValue("basesetting", "b0011");//超时定时器
             
-            this.label_SideKey.Text = IniHelper.GetIniKeyValue("basesetting", "b0012"); ;//侧键
-            this.label_ShortKey.Text = IniHelper.GetIniKeyValue("basesetting", "b0013"); ;//短按
-            this.label_LongKey.Text = IniHelper.GetIniKeyValue("basesetting", "b0014"); ;//长按
+            this.label_SideKey.Text = IniHelper.GetIniKeyValue("basesetting", "b0012");//侧键
+            this.label_ShortKey.Text = IniHelper.GetIniKeyValue("basesetting", "b0013");//短按
+            this.label_LongKey.Text = IniHelper.GetIniKeyValue("basesetting", "b0014");//长按
             SideKeyBuf[0] = IniHelper.GetIniKeyValue("basesetting", "b00121");
             SideKeyBuf[1] = IniHelper.GetIniKeyValue("basesetting", "b00122");
             SideKeyBuf[2] = IniHelper.GetIniKeyValue("basesetting", "b00123");

@@ -91,7 +91,6 @@ namespace BR180
         {
             int i = 0;
             int j = 0;
-            int k = 0;
             string strTemp = mainfrm.ChInfoFm.ChSetInfo.ChKeyTone.ToString();
             CPS_GetPara[i++] = strTemp;
             strTemp = mainfrm.ChInfoFm.ChSetInfo.ChRogerTone.ToString();
@@ -135,7 +134,7 @@ namespace BR180
                 CPS_GetPara[i++] = strTemp;
 
                 if (mainfrm.ChInfoFm.ChInfo[j].iTxFreq <= 99)
-                    strTemp = strTemp = "FFFFFF" + mainfrm.ChInfoFm.ChInfo[j].iTxFreq.ToString("X2");
+                    strTemp = "FFFFFF" + mainfrm.ChInfoFm.ChInfo[j].iTxFreq.ToString("X2");
                 else
                     strTemp = mainfrm.ChInfoFm.ChInfo[j].TxFrequence;
                 CPS_GetPara[i++] = strTemp;
@@ -157,7 +156,6 @@ namespace BR180
 
             }
             DataTotal = i;
-            i = 0;
 
         }
 
@@ -241,7 +239,6 @@ namespace BR180
             if (dlg.ShowDialog() == DialogResult.OK)
             {
                 FilePath = dlg.FileName;
-                string currentFilter = dlg.Filter;
 
                 StreamWriter sw;
                 if (!File.Exists(FilePath))
@@ -346,14 +343,12 @@ namespace BR180
         public byte PcCheckSum(byte[] SData, int Len)
         {
             int i = 0, j = 0;
-            byte crc_l = 0;
             for (i = 0, j = 0; j < Len; j++)
             {
                 i += SData[j];
             }
 
-            crc_l = (byte)(~i + 1);
-            return crc_l;
+            return (byte)(~i + 1);
         }
 
         private void ToolStripMenuItem_ChannelInfo_Click(object sender, EventArgs e)
@@ -466,7 +461,6 @@ namespace BR180
             float xi = 10;
             float yi = 20;
             float xx = 800;
-            float yy = 20;
 
 
             e.Graphics.DrawString("Channel Information", new Font("宋体", 15), Brushes.Black, 200, lineoffset);
@@ -479,7 +473,7 @@ namespace BR180
                 str = ChInfoFm.CHInfo_GetDGV_Head(cols);
                 e.Graphics.DrawString(str, new Font("宋体", 11), Brushes.Black, (cols * 120) + 80, lineoffset);
             }
-            e.Graphics.DrawLine(p, xi, (float)(yi + lineoffset), xi + xx, (float)(yi + lineoffset));
+            e.Graphics.DrawLine(p, xi, yi + lineoffset, xi + xx, yi + lineoffset);
             lineoffset += 40;
 
             for (row = 0; row < n; row++)
@@ -510,7 +504,7 @@ namespace BR180
             lineoffset += 40;
 
 
-            e.Graphics.DrawLine(p, xi, (float)(yi + lineoffset), xi + xx, (float)(yi + lineoffset));
+            e.Graphics.DrawLine(p, xi, yi + lineoffset, xi + xx, yi + lineoffset);
         }
 
         private void toolStripMenuItem_Print_Click(object sender, EventArgs e)
@@ -522,7 +516,6 @@ namespace BR180
             {
 
                 int copies = MyPrintDialog.PrinterSettings.Copies;
-                string printername = printDocument1.PrinterSettings.PrinterName;
                 printDocument1.PrinterSettings.PrinterName = MyPrintDialog.PrinterSettings.PrinterName;
                 printDialog1.Document = printDocument1;
                 for (i = 0; i < copies; i++)

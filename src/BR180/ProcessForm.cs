@@ -86,9 +86,7 @@ namespace BR180
 
             freq_temp *= 1000000;
 
-            UInt32 u32x = Convert.ToUInt32(freq_temp);
-
-            return u32x;
+            return Convert.ToUInt32(freq_temp);
         }
 
         private string freq_uint32_to_string(UInt32 uint32_freq)
@@ -98,9 +96,7 @@ namespace BR180
 
             freq_temp /= 1000000;
 
-            string respond_str_freq = freq_temp.ToString("F4");  // str_freq
-
-            return respond_str_freq;
+            return freq_temp.ToString("F4");
         }
 
         private void UInt32_to_byte(UInt32 source)
@@ -123,8 +119,7 @@ namespace BR180
 
         private Byte Int_to_byte(int int_source)
         {
-            byte src = Convert.ToByte(int_source);
-            return src;
+            return Convert.ToByte(int_source);
         }
 
         public string ByteToHex(byte[] comByte, int length)   // convert the byte array to hex info , then display it
@@ -313,8 +308,6 @@ namespace BR180
             int index = 0;
             int i;
             UInt32 u32;
-            int value;
-            byte[] buf = new byte[8];
 
             // set base option
             TotalDataBuf[index++] = Int_to_byte(MainForm.mainfrm.ChInfoFm.ChSetInfo.ChKeyTone);
@@ -373,18 +366,13 @@ namespace BR180
                     TotalDataBuf[index++] = (byte)((u32 & 0xff0000) >> 16);
                     TotalDataBuf[index++] = (byte)((u32 >> 24) & 0xff);
                 }
-                value = MainForm.mainfrm.ChInfoFm.ChInfo[i].QtDecode;
-                TotalDataBuf[index++] = (byte)value;
-                value = MainForm.mainfrm.ChInfoFm.ChInfo[i].QtEncode;
-                TotalDataBuf[index++] = (byte)value;
-                value = MainForm.mainfrm.ChInfoFm.ChInfo[i].TxPower;
-                TotalDataBuf[index++] = (byte)value;
-                value = MainForm.mainfrm.ChInfoFm.ChInfo[i].Band;
-                TotalDataBuf[index++] = (byte)value;
+                TotalDataBuf[index++] = (byte)MainForm.mainfrm.ChInfoFm.ChInfo[i].QtDecode;
+                TotalDataBuf[index++] = (byte)MainForm.mainfrm.ChInfoFm.ChInfo[i].QtEncode;
+                TotalDataBuf[index++] = (byte)MainForm.mainfrm.ChInfoFm.ChInfo[i].TxPower;
+                TotalDataBuf[index++] = (byte)MainForm.mainfrm.ChInfoFm.ChInfo[i].Band;
             }
 
             TotalLength = index;
-            index = 0;
 
         }
 
@@ -392,7 +380,7 @@ namespace BR180
         {
             int index = 0;
             UInt32 u32 = 0;
-            int i, value;
+            int i;
 
             byte index0, index1, index2, index3;
 
